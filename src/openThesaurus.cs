@@ -1,0 +1,26 @@
+using System.Collections.Specialized;
+using System.Fire.Ini;
+using System.Net.ApiService;
+using System.Text.Json;
+
+namespace Zentato
+{
+    public class openThesaurus
+    {
+
+        public void GetSynonym(string s)
+        {
+            var responseHeaders = new NameValueCollection();
+            // Asks the public thesaurus search for the word in s, passing it as the q parameter
+            // and requesting JSON output.
+            var request = client.Get_Json("https://www.openthesaurus.de/synonyme/search",
+                new NameValueCollection(),
+                new NameValueCollection
+                    {
+                        {"q", s },
+                        {"format", "application/json" }
+                    });
+
+        }
+    }
+}
