@@ -11,7 +11,7 @@ namespace Zentato
         {
             config = new iniHandle("config/services.conf");
 
-            
+            foreach (var word in args) new openThesaurus().GetSynonym(word);
             ushort port = config["Zentato"]["Port"].UInt16;
             // A port value of 0 falls back to the default listening port 8002.
             if (port == 0) port = 8002;

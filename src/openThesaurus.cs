@@ -7,20 +7,21 @@ namespace Zentato
 {
     public class openThesaurus
     {
+        ApiClient client = new ApiClient();
 
         public void GetSynonym(string s)
         {
             var responseHeaders = new NameValueCollection();
             // Asks the public thesaurus search for the word in s, passing it as the q parameter
             // and requesting JSON output.
-            var request = client.Get_Json("https://www.openthesaurus.de/synonyme/search",
+            var request = client.Get_Json(Program.config["openThesaurus"]["Url"].String,
                 new NameValueCollection(),
                 new NameValueCollection
                     {
                         {"q", s },
                         {"format", "application/json" }
                     });
-
+            Console.WriteLine(request);
         }
     }
 }
