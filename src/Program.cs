@@ -16,7 +16,7 @@ namespace Zentato
             // A port value of 0 falls back to the default listening port 8002.
             if (port == 0) port = 8002;
 
-            System.ConsoleApp.ConsoleAdvanced.Run("Zentato");
+            System.ConsoleApp.ConsoleAdvanced.Run("Zentato", port);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-ins for the libraries System.Fire.Ini, System.ConsoleApp and System.Net.ApiService.
+// Stand-ins for System.Fire.Ini, System.ConsoleApp and System.Net.ApiService.
 using System.Collections.Specialized;
 
 namespace System.Fire.Ini
@@ -24,7 +24,7 @@ namespace System.ConsoleApp
 {
     public static class ConsoleAdvanced
     {
-        public static void Run(string app) => Console.Title = app;
+        public static void Run(string app, ushort port) => Net.Sockets.TcpListener.Create(port).Start();
     }
 }
 
