@@ -11,7 +11,6 @@ namespace Zentato
 
         public void GetSynonym(string s)
         {
-            var responseHeaders = new NameValueCollection();
             // Asks the public thesaurus search for the word in s, passing it as the q parameter
             // and requesting JSON output.
             var request = client.Get_Json(Program.config["openThesaurus"]["Url"].String,
