@@ -13,14 +13,14 @@ namespace Zentato
         {
             // Asks the public thesaurus search for the word in s, passing it as the q parameter
             // and requesting JSON output.
-            var request = client.Get_Json(Program.config["openThesaurus"]["Url"].String,
+            var response = client.Get_Json(Program.config["openThesaurus"]["Url"].String,
                 new NameValueCollection(),
                 new NameValueCollection
                     {
                         {"q", s },
                         {"format", "application/json" }
                     });
-            Console.WriteLine(request);
+            Console.WriteLine(response);
         }
     }
 }
